@@ -313,15 +313,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = RadioButton1_CheckedChanged;
+				EventHandler handler = RadioButton1_CheckedChanged;
 				if (_RadioButton1 != null)
 				{
-					_RadioButton1.CheckedChanged -= obj;
+					_RadioButton1.CheckedChanged -= handler;
 				}
 				_RadioButton1 = value;
 				if (_RadioButton1 != null)
 				{
-					_RadioButton1.CheckedChanged += obj;
+					_RadioButton1.CheckedChanged += handler;
 				}
 			}
 		}
@@ -452,15 +452,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= obj;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += obj;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -513,15 +513,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= obj;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += obj;
+					_Button2.Click += handler;
 				}
 			}
 		}

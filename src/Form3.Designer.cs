@@ -98,15 +98,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = RichTextBox1_TextChanged;
+				EventHandler handler = RichTextBox1_TextChanged;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.TextChanged -= obj;
+					_RichTextBox1.TextChanged -= handler;
 				}
 				_RichTextBox1 = value;
 				if (_RichTextBox1 != null)
 				{
-					_RichTextBox1.TextChanged += obj;
+					_RichTextBox1.TextChanged += handler;
 				}
 			}
 		}
@@ -120,15 +120,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= obj;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += obj;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -142,15 +142,15 @@ namespace CODE_HTML
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler obj = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= obj;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += obj;
+					_Button2.Click += handler;
 				}
 			}
 		}
