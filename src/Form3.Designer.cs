@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -40,7 +39,6 @@ namespace CODE_HTML
 		[DebuggerStepThrough()]
 		private void InitializeComponent()
 		{
-			ComponentResourceManager resources = new ComponentResourceManager(typeof(Form3));
 			this.RichTextBox1 = new RichTextBox();
 			this.Button1 = new Button();
 			this.Button2 = new Button();
