@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
@@ -53,7 +52,7 @@ namespace CODE_HTML
 			this.RichTextBox1.ReadOnly = true;
 			this.RichTextBox1.Size = new Size(362, 441);
 			this.RichTextBox1.TabIndex = 0;
-			this.RichTextBox1.Text = Strings.Chr(9) + "          ____  U _____ u __  __    ___     _   _   ____    _____  \n" + Strings.Chr(9) + "U | __\") u\\| ___\"|/U|\' \\/ \'|u / _\"\\  U |\\ |u|\"| u |  _\"\\ |_ \"_|  \n" + Strings.Chr(9) + " \\|  _ \\/ |  _|\" \\| |\\/| |/<\\__\"| /  \\| |\\|/| | \\/ _ \\/  | |    \n" + Strings.Chr(9) + "  | |_) | | |___  | |  | | u___) |/ \\ | |_| | | | |_) | /| |\\   \n" + Strings.Chr(9) + "  |____/  |_____| |_|  |_| |____/>>  \\_<\\_\\/ \\_\\/  <u\"_|U|_|u  \n" + Strings.Chr(9) + " _|| \\\\_  <<   >>  <<,-,,-.   )(   (__) (__)(__)       _// \\\\_ /// \\\\ \n" + Strings.Chr(9) + "(__) (__)(__) (__) (./  \\.) (__)              (__)_)  (__(__)\n                                    Version 1.0             \n\n The Codes Are Written By Me and Are Not Copied From Any source <br />\n\n                                     COPYLEFT (C) 2017-2018\n           Producer : Dratevex Quavatix, https://www.twitter.com/miterix \n                  You Should Not Copy My Codes Otherwise\n                            \n\n Copy,\n Paste,\n Design,\n BE IN SYSTEM, NOW CREATE AN APPLICATION, AND LIVE IN FUTURE!";
+			this.RichTextBox1.Text = "\t          ____  U _____ u __  __    ___     _   _   ____    _____  \n\tU | __\") u\\| ___\"|/U|\' \\/ \'|u / _\"\\  U |\\ |u|\"| u |  _\"\\ |_ \"_|  \n\t \\|  _ \\/ |  _|\" \\| |\\/| |/<\\__\"| /  \\| |\\|/| | \\/ _ \\/  | |    \n\t  | |_) | | |___  | |  | | u___) |/ \\ | |_| | | | |_) | /| |\\   \n\t  |____/  |_____| |_|  |_| |____/>>  \\_<\\_\\/ \\_\\/  <u\"_|U|_|u  \n\t _|| \\\\_  <<   >>  <<,-,,-.   )(   (__) (__)(__)       _// \\\\_ /// \\\\ \n\t(__) (__)(__) (__) (./  \\.) (__)              (__)_)  (__(__)\n                                    Version 1.0             \n\n The Codes Are Written By Me and Are Not Copied From Any source <br />\n\n                                     COPYLEFT (C) 2017-2018\n           Producer : Dratevex Quavatix, https://www.twitter.com/miterix \n                  You Should Not Copy My Codes Otherwise\n                            \n\n Copy,\n Paste,\n Design,\n BE IN SYSTEM, NOW CREATE AN APPLICATION, AND LIVE IN FUTURE!";
 			// 
 			// Button1
 			// 
