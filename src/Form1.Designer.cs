@@ -140,7 +140,7 @@ namespace CODE_HTML
 			this.RichTextBox1.BackColor = System.Drawing.Color.Green;
 			this.RichTextBox1.Cursor = System.Windows.Forms.Cursors.Arrow;
 			this.RichTextBox1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.RichTextBox1.Font = new System.Drawing.Font("Comic Sans MS", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+			this.RichTextBox1.Font = new System.Drawing.Font("Comic Sans MS", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.RichTextBox1.ForeColor = System.Drawing.SystemColors.MenuText;
 			this.RichTextBox1.Location = new System.Drawing.Point(0, 34);
 			this.RichTextBox1.Name = "RichTextBox1";
